@@ -4,7 +4,6 @@ using System.IO;
 using System.Xml;
 using System.Reflection;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Util;
 
 namespace ConsoleApplication
 {

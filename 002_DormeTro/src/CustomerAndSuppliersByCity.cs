@@ -1,7 +1,5 @@
 using System ;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 
 namespace DormeTro
 {

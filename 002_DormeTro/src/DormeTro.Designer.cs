@@ -2,7 +2,6 @@ namespace DormeTro {
 	using System;
 	using System.ComponentModel;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Metadata;
 
 
 

@@ -5,9 +5,6 @@ using Telerik.OpenAccess.RT.OID;
 namespace DormeTro {
 using System;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Reflection;

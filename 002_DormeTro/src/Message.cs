@@ -7,7 +7,6 @@ using System.Reflection;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.RT.OID;
-using Telerik.OpenAccess.Metadata;
 /*** end of weaver added using statements ***/
 namespace DormeTro
 {

@@ -2,8 +2,6 @@ namespace DormeTro
 {
 	using System;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Data.Common;
 	
 	/// <summary>
 	/// The identity is the nested ID class, so an instance is keyed by category name and product

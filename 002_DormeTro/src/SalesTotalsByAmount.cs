@@ -1,7 +1,5 @@
 using System;
-using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace DormeTro
 {
 /// <summary>

@@ -1,8 +1,5 @@
 namespace DormeTro {
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.RT.Utility;
-    using Telerik.OpenAccess.FetchOptimization;
-    using Telerik.OpenAccess.ObjectStateChangeSupport;
     
     
     /// <summary>

@@ -1,7 +1,4 @@
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent;
 using DormeTro;
 
 namespace DormeTro

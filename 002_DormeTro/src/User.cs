@@ -1,6 +1,5 @@
 using System;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Metadata;
 using System.Collections.Generic;
 using System.Reflection;
 

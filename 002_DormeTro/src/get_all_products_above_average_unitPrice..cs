@@ -1,7 +1,6 @@
 namespace DormeTro
 {
   using Telerik.OpenAccess;
-  using Telerik.OpenAccess.Core;
   
   /// <summary>
   /// The ORM keys each row by the productName field, so two rows with the same product name count
