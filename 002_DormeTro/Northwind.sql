@@ -308,3 +308,68 @@ INSERT INTO Message VALUES
   (2, '2010-03-02 14:00:00', 'Legend', 'The legend overlaps the chart.', 'Anna', 'Support', 1, 1, 2, 2),
   (3, '2010-03-05 11:15:00', 'Sorting', 'Sorting by two columns?', 'Ben', 'Support', 2, 2, 1, 1);
 
+-- The order lines with their extended prices, and each order's subtotal: the procedures below and
+-- the views of the sales read them.
+
+CREATE VIEW OrderDetailsExtended AS
+  SELECT d.orderID, d.productID, p.productName, d.unitPrice, d.quantity, d.discount,
+         CAST(d.unitPrice * d.quantity * (1 - d.discount) AS DECIMAL(10,2)) AS extendedPrice
+  FROM OrderDetail d JOIN Product p ON p.productID = d.productID;
+
+CREATE VIEW OrderSubtotal AS
+  SELECT e.orderID, SUM(e.extendedPrice) AS subtotal
+  FROM OrderDetailsExtended e
+  GROUP BY e.orderID;
+
+-- The procedures that StoredProcedure calls, their parameters in its order. Columns are qualified
+-- throughout, since a parameter shadows a column of the same name.
+
+CREATE PROCEDURE `Ten Most Expensive Products`()
+  SELECT p.productName AS tenMostExpensiveProducts, p.unitPrice
+  FROM Product p
+  ORDER BY p.unitPrice DESC
+  LIMIT 10;
+
+CREATE PROCEDURE SalesByCategory(IN CategoryName VARCHAR(15), IN OrdYear VARCHAR(4))
+  SELECT e.productName, ROUND(SUM(e.extendedPrice), 0) AS totalPurchase
+  FROM OrderDetailsExtended e
+    JOIN `Order` o ON o.orderID = e.orderID
+    JOIN Product p ON p.productID = e.productID
+    JOIN Category c ON c.categoryID = p.category
+  WHERE c.categoryName = CategoryName AND YEAR(o.orderDate) = OrdYear
+  GROUP BY e.productName
+  ORDER BY e.productName;
+
+CREATE PROCEDURE `Sales by Year`(IN Beginning_Date DATETIME, IN Ending_Date DATETIME)
+  SELECT o.shippedDate, o.orderID, s.subtotal, YEAR(o.shippedDate) AS year
+  FROM `Order` o JOIN OrderSubtotal s ON s.orderID = o.orderID
+  WHERE o.shippedDate BETWEEN Beginning_Date AND Ending_Date
+  ORDER BY o.shippedDate;
+
+CREATE PROCEDURE `Employee Sales by Country`(IN Beginning_Date DATETIME, IN Ending_Date DATETIME)
+  SELECT em.country, em.lastName, em.firstName, o.shippedDate, o.orderID, s.subtotal AS saleAmount
+  FROM Employee em
+    JOIN `Order` o ON o.employee = em.employeeID
+    JOIN OrderSubtotal s ON s.orderID = o.orderID
+  WHERE o.shippedDate BETWEEN Beginning_Date AND Ending_Date
+  ORDER BY em.country, em.lastName, o.orderID;
+
+CREATE PROCEDURE CustOrdersOrders(IN CustomerID CHAR(5))
+  SELECT o.orderID, o.orderDate, o.requiredDate, o.shippedDate
+  FROM `Order` o
+  WHERE o.customer = CustomerID
+  ORDER BY o.orderID;
+
+CREATE PROCEDURE CustOrdersDetail(IN OrderID INT)
+  SELECT e.productName, e.unitPrice, e.quantity, CAST(ROUND(e.discount * 100) AS SIGNED) AS discount, e.extendedPrice
+  FROM OrderDetailsExtended e
+  WHERE e.orderID = OrderID
+  ORDER BY e.productName;
+
+CREATE PROCEDURE CustOrderHist(IN CustomerID CHAR(5))
+  SELECT e.productName, SUM(e.quantity) AS total
+  FROM OrderDetailsExtended e JOIN `Order` o ON o.orderID = e.orderID
+  WHERE o.customer = CustomerID
+  GROUP BY e.productName
+  ORDER BY e.productName;
+
