@@ -373,3 +373,96 @@ CREATE PROCEDURE CustOrderHist(IN CustomerID CHAR(5))
   GROUP BY e.productName
   ORDER BY e.productName;
 
+-- A view for each view class, named after it, a column after each of its fields.
+
+CREATE VIEW AlphabeticalListOfProduct AS
+  SELECT p.productID, p.productName, p.supplier AS supplierID, p.category AS categoryID, p.quantityPerUnit,
+         p.unitPrice, p.unitsInStock, p.unitsOnOrder, p.reorderLevel, p.discontinued, c.categoryName
+  FROM Product p JOIN Category c ON c.categoryID = p.category
+  ORDER BY p.productName;
+
+CREATE VIEW CurrentProductList AS
+  SELECT p.productID, p.productName
+  FROM Product p
+  WHERE NOT p.discontinued
+  ORDER BY p.productName;
+
+CREATE VIEW CustomerAndSuppliersByCity AS
+  SELECT c.city, c.companyName, c.contactName, 'Customers' AS relationship FROM Customer c
+  UNION
+  SELECT s.city, s.companyName, s.contactName, 'Suppliers' FROM Supplier s
+  ORDER BY city, companyName;
+
+CREATE VIEW Invoice AS
+  SELECT o.shipName, o.shipAddress, o.shipCity, o.shipRegion, o.shipPostalCode, o.shipCountry,
+         o.customer AS customerID, c.companyName AS customerName, c.address, c.city, c.region, c.postalCode, c.country,
+         CONCAT(em.firstName, ' ', em.lastName) AS salesperson,
+         o.orderID, o.orderDate, o.requiredDate, o.shippedDate, sh.companyName AS shipperName,
+         e.productID, e.productName, e.unitPrice, e.quantity, e.discount, e.extendedPrice, o.freight
+  FROM `Order` o
+    JOIN Customer c ON c.customerID = o.customer
+    JOIN Employee em ON em.employeeID = o.employee
+    JOIN Shipper sh ON sh.shipperID = o.shipper
+    JOIN OrderDetailsExtended e ON e.orderID = o.orderID;
+
+CREATE VIEW OrdersQry AS
+  SELECT o.orderID, o.customer AS customerID, o.employee AS employeeID, o.orderDate, o.requiredDate, o.shippedDate,
+         o.shipper AS shipVia, o.freight, o.shipName, o.shipAddress, o.shipCity, o.shipRegion, o.shipPostalCode,
+         o.shipCountry, c.companyName, c.address, c.city, c.region, c.postalCode, c.country
+  FROM `Order` o JOIN Customer c ON c.customerID = o.customer;
+
+CREATE VIEW ProductSalesFor1997 AS
+  SELECT c.categoryName, e.productName, SUM(e.extendedPrice) AS productSales
+  FROM OrderDetailsExtended e
+    JOIN `Order` o ON o.orderID = e.orderID
+    JOIN Product p ON p.productID = e.productID
+    JOIN Category c ON c.categoryID = p.category
+  WHERE o.shippedDate BETWEEN '1997-01-01' AND '1997-12-31'
+  GROUP BY c.categoryName, e.productName;
+
+CREATE VIEW CategorySalesFor1997 AS
+  SELECT s.categoryName, SUM(s.productSales) AS categorySales
+  FROM ProductSalesFor1997 s
+  GROUP BY s.categoryName;
+
+CREATE VIEW ProductsAboveAveragePrice AS
+  SELECT p.productName, p.unitPrice
+  FROM Product p
+  WHERE p.unitPrice > (SELECT AVG(a.unitPrice) FROM Product a);
+
+CREATE VIEW ProductsByCategory AS
+  SELECT c.categoryName, p.productName, p.quantityPerUnit, p.unitsInStock, p.discontinued
+  FROM Category c JOIN Product p ON p.category = c.categoryID
+  ORDER BY c.categoryName, p.productName;
+
+CREATE VIEW QuarterlyOrder AS
+  SELECT DISTINCT c.customerID, c.companyName, c.city, c.country
+  FROM Customer c JOIN `Order` o ON o.customer = c.customerID
+  WHERE o.orderDate BETWEEN '1997-01-01' AND '1997-12-31';
+
+CREATE VIEW SalesByCategory AS
+  SELECT c.categoryID, c.categoryName, e.productName, SUM(e.extendedPrice) AS productSales
+  FROM OrderDetailsExtended e
+    JOIN `Order` o ON o.orderID = e.orderID
+    JOIN Product p ON p.productID = e.productID
+    JOIN Category c ON c.categoryID = p.category
+  WHERE o.orderDate BETWEEN '1997-01-01' AND '1997-12-31'
+  GROUP BY c.categoryID, c.categoryName, e.productName
+  ORDER BY c.categoryID, e.productName;
+
+CREATE VIEW SalesTotalsByAmount AS
+  SELECT s.subtotal AS saleAmount, o.orderID, c.companyName, o.shippedDate
+  FROM `Order` o
+    JOIN Customer c ON c.customerID = o.customer
+    JOIN OrderSubtotal s ON s.orderID = o.orderID
+  WHERE s.subtotal > 2500 AND o.shippedDate BETWEEN '1997-01-01' AND '1997-12-31';
+
+CREATE VIEW SummaryOfSalesByQuarter AS
+  SELECT o.shippedDate, o.orderID, s.subtotal
+  FROM `Order` o JOIN OrderSubtotal s ON s.orderID = o.orderID
+  WHERE o.shippedDate IS NOT NULL;
+
+CREATE VIEW SummaryOfSalesByYear AS
+  SELECT o.shippedDate, o.orderID, s.subtotal
+  FROM `Order` o JOIN OrderSubtotal s ON s.orderID = o.orderID
+  WHERE o.shippedDate IS NOT NULL;
