@@ -104,27 +104,6 @@ CREATE TABLE Employee_employeeTerritories (
   PRIMARY KEY (employeeID, territoryID)
 );
 
-CREATE TABLE LargeEmployee (
-  employeeID INT PRIMARY KEY,
-  lastName VARCHAR(20) NOT NULL,
-  firstName VARCHAR(10) NOT NULL,
-  title VARCHAR(30),
-  titleOfCourtesy VARCHAR(25),
-  birthDate DATETIME,
-  hireDate DATETIME,
-  address VARCHAR(60),
-  city VARCHAR(15),
-  region VARCHAR(15),
-  postalCode VARCHAR(10),
-  country VARCHAR(15),
-  homePhone VARCHAR(24),
-  extension VARCHAR(4),
-  photo BLOB,
-  notes TEXT,
-  reportsTo INT,
-  photoPath VARCHAR(255)
-);
-
 CREATE TABLE Shipper (
   shipperID INT PRIMARY KEY,
   companyName VARCHAR(40) NOT NULL,
@@ -255,9 +234,10 @@ INSERT INTO Employee_employeeTerritories VALUES
   (2, '98004'),
   (3, '02116');
 
-INSERT INTO LargeEmployee
+-- LargeEmployee holds the same employees, with the reports-to key as a plain column.
+CREATE TABLE LargeEmployee (PRIMARY KEY (employeeID))
   SELECT employeeID, lastName, firstName, title, titleOfCourtesy, birthDate, hireDate, address, city, region,
-         postalCode, country, homePhone, extension, photo, notes, employee1, photoPath
+         postalCode, country, homePhone, extension, photo, notes, employee1 AS reportsTo, photoPath
   FROM Employee;
 
 INSERT INTO Shipper VALUES
@@ -463,6 +443,5 @@ CREATE VIEW SummaryOfSalesByQuarter AS
   WHERE o.shippedDate IS NOT NULL;
 
 CREATE VIEW SummaryOfSalesByYear AS
-  SELECT o.shippedDate, o.orderID, s.subtotal
-  FROM `Order` o JOIN OrderSubtotal s ON s.orderID = o.orderID
-  WHERE o.shippedDate IS NOT NULL;
+  SELECT s.shippedDate, s.orderID, s.subtotal
+  FROM SummaryOfSalesByQuarter s;
