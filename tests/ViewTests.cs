@@ -36,14 +36,23 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { "Beverages Chang 273.60", "Beverages Cote de Blaye 3003.90", "Condiments Aniseed Syrup 80.00", "Condiments Chef Anton's Cajun Seasoning 264.00" },
                 scope.Extent<ProductSalesFor1997>().Select(s => s.CategoryName + " " + s.ProductName + " " + s.ProductSales.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)).OrderBy(s => s, StringComparer.Ordinal));
             Assert.Equal(new decimal?[] { 3277.50m, 344.00m }, scope.Extent<CategorySalesFor1997>().OrderBy(c => c.CategoryName).Select(c => c.CategorySales));
-            // Keyed by category, so each category's first product stands for it.
+            // Products that share a category keep their own rows.
             SalesByCategory[] byCategory = scope.Extent<SalesByCategory>().Distinct().ToArray();
-            Assert.Equal(new[] { "Beverages Chai 72.00", "Condiments Aniseed Syrup 80.00", "Confections Teatime Chocolate Biscuits 219.00" },
+            Assert.Equal(new[] { "Beverages Chai 72.00", "Beverages Chang 273.60", "Beverages Cote de Blaye 3003.90", "Condiments Aniseed Syrup 80.00",
+                    "Condiments Chef Anton's Cajun Seasoning 264.00", "Confections Teatime Chocolate Biscuits 219.00" },
                 byCategory.Select(s => s.CategoryName + " " + s.ProductName + " " + s.ProductSales.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
             Assert.Equal(new[] { "ALFKI", "ANATR", "AROUT" }, scope.Extent<QuarterlyOrder>().Select(q => q.CustomerID).OrderBy(id => id));
             SalesTotalsByAmount total = scope.Extent<SalesTotalsByAmount>().Single();
             Assert.Equal(new object[] { 10249, "Ana Trujillo Emparedados y helados", 3083.90m, new DateTime(1997, 2, 15) },
                 new object[] { total.OrderID, total.CompanyName, total.SaleAmount, total.ShippedDate });
+        }
+
+        [Fact]
+        public void ViewIdentitiesWithANullPartCanBeKept()
+        {
+            CustomerAndSuppliersByCity.ID id = new CustomerAndSuppliersByCity.ID { city = "London", companyName = "Exotic Liquids", relationship = "Suppliers" };
+            System.Collections.Generic.HashSet<object> ids = new System.Collections.Generic.HashSet<object> { id };
+            Assert.Contains(new CustomerAndSuppliersByCity.ID { city = "London", companyName = "Exotic Liquids", relationship = "Suppliers" }, ids);
         }
 
         [Fact]

@@ -535,13 +535,12 @@ namespace DormeTro
 			public override int GetHashCode()
 			{
 				int hash = 0;
-                // The multiplier 29 mixes the four column hashes in order. Each call to
-                // GetHashCode on a null string throws, so an ID with any null part cannot be
-                // hashed, even though Equals accepts nulls.
-                hash = 29 * hash + this.city.GetHashCode();
-                hash = 29 * hash + this.companyName.GetHashCode();
-                hash = 29 * hash + this.contactName.GetHashCode();
-                hash = 29 * hash + this.relationship.GetHashCode();
+                // The multiplier 29 mixes the four column hashes in order. A null part hashes as
+                // 0, as Equals accepts nulls.
+                hash = 29 * hash + (this.city == null ? 0 : this.city.GetHashCode());
+                hash = 29 * hash + (this.companyName == null ? 0 : this.companyName.GetHashCode());
+                hash = 29 * hash + (this.contactName == null ? 0 : this.contactName.GetHashCode());
+                hash = 29 * hash + (this.relationship == null ? 0 : this.relationship.GetHashCode());
 				return hash;
 			}
 			/// <summary>

@@ -1600,9 +1600,8 @@ namespace DormeTro {
             /// </summary>
             public override int GetHashCode() {
                 int hash = 0;
-          // customerID.GetHashCode is called on the field directly, so this line needs customerID
-          // to be set.
-          hash = (29 * hash) + this.customerID.GetHashCode();
+          // A null customerID hashes as 0, as Equals accepts it.
+          hash = (29 * hash) + (this.customerID == null ? 0 : this.customerID.GetHashCode());
           hash = (29 * hash) + this.orderID.GetHashCode();
           hash = (29 * hash) + this.productID.GetHashCode();
           return hash;

@@ -1407,10 +1407,9 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     public override int GetHashCode()
     {
       int hash = 0;
-      // This throws when customerID is null, even though Equals accepts two null customer IDs as
-      // equal. Keep the factor and the field order in step with Equals so that equal IDs hash
-      // alike.
-      hash = 29 * hash + this.customerID.GetHashCode();
+      // A null customerID hashes as 0, as Equals accepts two null customer IDs as equal. Keep the
+      // factor and the field order in step with Equals so that equal IDs hash alike.
+      hash = 29 * hash + (this.customerID == null ? 0 : this.customerID.GetHashCode());
       hash = 29 * hash + this.orderID.GetHashCode();
       return hash;
     }

@@ -372,8 +372,8 @@ namespace DormeTro
 				int hash = 0;
 				// Combines both key parts with multiplier 29, so swapping category and product
 				// normally gives a different hash.
-				hash = 29 * hash + this.categoryName.GetHashCode();
-				hash = 29 * hash + this.productName.GetHashCode();
+				hash = 29 * hash + (this.categoryName == null ? 0 : this.categoryName.GetHashCode());
+				hash = 29 * hash + (this.productName == null ? 0 : this.productName.GetHashCode());
 				return hash;
 			}
 

@@ -671,10 +671,10 @@ namespace DormeTro
             {
                 // The hash combines both keys as 29 * hash(category) + hash(product). This is
                 // consistent with Equals, which compares the same two fields. A null key field
-                // throws here.
+                // hashes as 0.
                 int h = 0;
-                h = ((29 * h) + this.categoryName.GetHashCode());
-                h = ((29 * h) + this.productName.GetHashCode());
+                h = ((29 * h) + (this.categoryName == null ? 0 : this.categoryName.GetHashCode()));
+                h = ((29 * h) + (this.productName == null ? 0 : this.productName.GetHashCode()));
                 return h;
             }
 

@@ -2,10 +2,10 @@ using Telerik.OpenAccess;
 namespace DormeTro
 {
     /// <summary>
-    /// The ORM identifies each record by the categoryID field, so records sharing a category number
-    /// are treated as one identity.
+    /// The ORM identifies each record by its category and product, the columns the view groups by,
+    /// so each product's sales row is its own identity.
     /// </summary>
-    [Persistent(IdentityField="categoryID")]
+    [Persistent(Identity=typeof(SalesByCategory.ID))]
     public class SalesByCategory
     {
         private int categoryID;
@@ -47,6 +47,23 @@ namespace DormeTro
         {
             get { return productSales; }
             set { productSales = value; }
+        }
+
+        public class ID : IObjectId
+        {
+            public int categoryID;
+            public string productName;
+
+            public override bool Equals(object o)
+            {
+                ID that = o as ID;
+                return that != null && this.categoryID == that.categoryID && this.productName == that.productName;
+            }
+
+            public override int GetHashCode()
+            {
+                return 29 * this.categoryID + (this.productName == null ? 0 : this.productName.GetHashCode());
+            }
         }
     }
 }
