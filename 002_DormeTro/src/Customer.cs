@@ -579,7 +579,7 @@ namespace DormeTro
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(object oid) {
 			// The cast throws InvalidCastException when the object id is not a StringIdentity.
-			Telerik.OpenAccess.RT.OID.StringIdentity oid_typed = (Telerik.OpenAccess.RT.OID.StringIdentity)((Telerik.OpenAccess.RT.OID.StringIdentity)oid);
+			Telerik.OpenAccess.RT.OID.StringIdentity oid_typed = (Telerik.OpenAccess.RT.OID.StringIdentity)oid;
 			{
 			  throw new System.MemberAccessException("Called CopyKeyFieldsToOjectId with Single Field Id.");
 			}
@@ -592,7 +592,7 @@ namespace DormeTro
 			// The cast throws InvalidCastException when the object id is not a StringIdentity. The
 			// key is written directly to customerID, bypassing its setter, so no change is
 			// reported.
-			Telerik.OpenAccess.RT.OID.StringIdentity oid_typed = (Telerik.OpenAccess.RT.OID.StringIdentity)((Telerik.OpenAccess.RT.OID.StringIdentity)oid);
+			Telerik.OpenAccess.RT.OID.StringIdentity oid_typed = (Telerik.OpenAccess.RT.OID.StringIdentity)oid;
 			{
 			  customerID = oid_typed.getKey();
 			}

@@ -185,16 +185,16 @@ namespace DormeTro
                 case 0: // CustomerAndSuppliersByCity.city : String
                     // The state manager supplies the value and the field is written directly, so
                     // no change tracking happens here.
-                    this.city = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+                    this.city = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 1: // CustomerAndSuppliersByCity.companyName : String
-                    this.companyName = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+                    this.companyName = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 2: // CustomerAndSuppliersByCity.contactName : String
-                    this.contactName = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+                    this.contactName = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 3: // CustomerAndSuppliersByCity.relationship : String
-                    this.relationship = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+                    this.relationship = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 default:
                     throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
@@ -511,7 +511,7 @@ namespace DormeTro
 			/// </remarks>
 			public override bool Equals(object o)
 			{
-				if ((object)this == o)
+				if (this == o)
 					return true;
 				if (!(o is ID))
 					return false;

@@ -438,7 +438,7 @@ namespace DormeTro
             Telerik.OpenAccess.RT.OID.StringIdentity identity = (Telerik.OpenAccess.RT.OID.StringIdentity)objectId;
             // Restores the primary key from a StringIdentity, so the object id must have been
             // built for this type's string key.
-            this.customerTypeID = ((Telerik.OpenAccess.RT.OID.SingleFieldIdentityBase<string>)identity).getKey();
+            this.customerTypeID = identity.getKey();
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

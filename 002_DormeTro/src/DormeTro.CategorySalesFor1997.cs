@@ -166,7 +166,7 @@ namespace DormeTro {
             // count at 0, field 1 maps to categorySales, and any other number throws.
             switch (fieldNo - OpenAccessEnhancedInheritedFieldCount) {
                 case 0:
-                    this.categoryName = ((string)(this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo)));
+                    this.categoryName = this.OpenAccessEnhancedStateManager.replacingStringField(this, fieldNo);
                     break;
                 case 1:
                     this.categorySales = ((System.Nullable<decimal>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, fieldNo)));
@@ -316,7 +316,7 @@ namespace DormeTro {
             StringIdentity oid = (StringIdentity) oidType;
             // The identity's key becomes categoryName directly, without going through the tracked
             // setter, so this assignment is never recorded as a change.
-            categoryName = ((SingleFieldIdentityBase<System.String>) oid).getKey();
+            categoryName = oid.getKey();
         }
         
         /// <summary>

@@ -1058,7 +1058,7 @@ namespace DormeTro {
         {
           if (OpenAccessEnhancedStateManager == null)
             return false;
-          return OpenAccessEnhancedStateManager.isPersistent(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+          return OpenAccessEnhancedStateManager.isPersistent(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1066,7 +1066,7 @@ namespace DormeTro {
         {
           if (OpenAccessEnhancedStateManager == null)
             return false;
-          return OpenAccessEnhancedStateManager.isTransactional(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+          return OpenAccessEnhancedStateManager.isTransactional(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1074,7 +1074,7 @@ namespace DormeTro {
         {
           if (OpenAccessEnhancedStateManager == null)
             return false;
-          return OpenAccessEnhancedStateManager.isNew(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+          return OpenAccessEnhancedStateManager.isNew(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1082,7 +1082,7 @@ namespace DormeTro {
         {
           if (OpenAccessEnhancedStateManager == null)
             return false;
-          return OpenAccessEnhancedStateManager.isDirty(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), memberName);
+          return OpenAccessEnhancedStateManager.isDirty(this, memberName);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1090,7 +1090,7 @@ namespace DormeTro {
         {
           if (OpenAccessEnhancedStateManager == null)
             return false;
-          return OpenAccessEnhancedStateManager.isDeleted(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+          return OpenAccessEnhancedStateManager.isDeleted(this);
         }
         
         /// <summary>
@@ -1102,7 +1102,7 @@ namespace DormeTro {
         {
           if (OpenAccessEnhancedStateManager == null)
             return;
-          OpenAccessEnhancedStateManager.makeDirty(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), memberName);
+          OpenAccessEnhancedStateManager.makeDirty(this, memberName);
         }
         
         /// <summary>
@@ -1113,7 +1113,7 @@ namespace DormeTro {
         {
           if (OpenAccessEnhancedStateManager == null)
             return null;
-          return OpenAccessEnhancedStateManager.GetPersistenceManager(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+          return OpenAccessEnhancedStateManager.GetPersistenceManager(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1121,7 +1121,7 @@ namespace DormeTro {
         {
           if (OpenAccessEnhancedStateManager == null)
             return null;
-          return OpenAccessEnhancedStateManager.getObjectId(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+          return OpenAccessEnhancedStateManager.getObjectId(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1129,7 +1129,7 @@ namespace DormeTro {
         {
           if (OpenAccessEnhancedStateManager == null)
             return null;
-          return OpenAccessEnhancedStateManager.getTransactionalObjectId(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)));
+          return OpenAccessEnhancedStateManager.getTransactionalObjectId(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -1138,7 +1138,7 @@ namespace DormeTro {
           // An existing manager decides what replaces it through replacingStateManager. The sm
           // argument is stored directly only when no manager was attached yet.
           if (OpenAccessEnhancedStateManager != null)
-            OpenAccessEnhancedStateManager = OpenAccessEnhancedStateManager.replacingStateManager(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(this)), sm);
+            OpenAccessEnhancedStateManager = OpenAccessEnhancedStateManager.replacingStateManager(this, sm);
           else
             OpenAccessEnhancedStateManager = sm;
         }

@@ -1117,7 +1117,7 @@ public class LargeEmployee: Telerik.OpenAccess.SPI.dataobjects.PersistenceCapabl
 	    IntIdentity oidinst = (IntIdentity)obj;
 	    // The key comes back as object and is unboxed to int. The key is the identity's only
 	    // field.
-	    this.employeeID = (int)oidinst.getKey();
+	    this.employeeID = oidinst.getKey();
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]

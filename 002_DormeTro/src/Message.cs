@@ -681,7 +681,7 @@ namespace DormeTro
 		/// Without a state manager the flags are left as they are.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public virtual void OpenAccessEnhancedReplaceFlags() { if (this.OpenAccessEnhancedStateManager == null) return; this.OpenAccessEnhancedFlags = (short)this.OpenAccessEnhancedStateManager.replacingFlags(this); }
+		public virtual void OpenAccessEnhancedReplaceFlags() { if (this.OpenAccessEnhancedStateManager == null) return; this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.replacingFlags(this); }
 
 		/// <summary>
 		/// Each index goes through the single-field version. A null array throws.
@@ -763,7 +763,7 @@ namespace DormeTro
 			IntIdentity idobj = (IntIdentity)oid;
 			// The key is written straight into the field, bypassing the setter, so this write is
 			// not tracked as a change.
-			this.messageId = (int)idobj.getKey();
+			this.messageId = idobj.getKey();
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -424,7 +424,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     if (sm != null)
     {
       // Slot 4 is customerID in the members array and in the replace/provide switches.
-      sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 4 + OpenAccessEnhancedInheritedFieldCount, instance.customerID, val)
+      sm.setStringField(instance, 4 + OpenAccessEnhancedInheritedFieldCount, instance.customerID, val)
       ;
       return;
     }
@@ -444,7 +444,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     if (sm != null)
     {
       // Slot 8 is orderID. Its value type uses the int-specific state manager calls.
-      sm.setIntField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 8 + OpenAccessEnhancedInheritedFieldCount, instance.orderID, val)
+      sm.setIntField(instance, 8 + OpenAccessEnhancedInheritedFieldCount, instance.orderID, val)
       ;
       return;
     }
@@ -462,8 +462,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 0 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.address);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.address);
       }
     }
     return instance.address;
@@ -479,7 +479,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance.address, val)
+        sm.setStringField(instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance.address, val)
         ;
         return;
       }
@@ -496,8 +496,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.city);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.city);
       }
     }
     return instance.city;
@@ -511,7 +511,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance.city, val)
+        sm.setStringField(instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance.city, val)
         ;
         return;
       }
@@ -528,8 +528,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.companyName);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.companyName);
       }
     }
     return instance.companyName;
@@ -543,7 +543,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance.companyName, val)
+        sm.setStringField(instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance.companyName, val)
         ;
         return;
       }
@@ -560,8 +560,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 3 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.country);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.country);
       }
     }
     return instance.country;
@@ -575,7 +575,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 3 + OpenAccessEnhancedInheritedFieldCount, instance.country, val)
+        sm.setStringField(instance, 3 + OpenAccessEnhancedInheritedFieldCount, instance.country, val)
         ;
         return;
       }
@@ -592,8 +592,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 5 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return (Nullable<int>)sm.getObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.employeeID);
+        if (!sm.isLoaded(instance, slotIndex))
+          return (Nullable<int>)sm.getObjectField(instance, slotIndex, instance.employeeID);
       }
     }
     return instance.employeeID;
@@ -607,7 +607,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 5 + OpenAccessEnhancedInheritedFieldCount, instance.employeeID, val)
+        sm.setObjectField(instance, 5 + OpenAccessEnhancedInheritedFieldCount, instance.employeeID, val)
         ;
         return;
       }
@@ -624,8 +624,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 6 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return (Nullable<decimal>)sm.getObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.freight);
+        if (!sm.isLoaded(instance, slotIndex))
+          return (Nullable<decimal>)sm.getObjectField(instance, slotIndex, instance.freight);
       }
     }
     return instance.freight;
@@ -639,7 +639,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 6 + OpenAccessEnhancedInheritedFieldCount, instance.freight, val)
+        sm.setObjectField(instance, 6 + OpenAccessEnhancedInheritedFieldCount, instance.freight, val)
         ;
         return;
       }
@@ -656,8 +656,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 7 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return (Nullable<System.DateTime>)sm.getObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.orderDate);
+        if (!sm.isLoaded(instance, slotIndex))
+          return (Nullable<System.DateTime>)sm.getObjectField(instance, slotIndex, instance.orderDate);
       }
     }
     return instance.orderDate;
@@ -671,7 +671,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 7 + OpenAccessEnhancedInheritedFieldCount, instance.orderDate, val)
+        sm.setObjectField(instance, 7 + OpenAccessEnhancedInheritedFieldCount, instance.orderDate, val)
         ;
         return;
       }
@@ -688,8 +688,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 9 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.postalCode);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.postalCode);
       }
     }
     return instance.postalCode;
@@ -703,7 +703,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 9 + OpenAccessEnhancedInheritedFieldCount, instance.postalCode, val)
+        sm.setStringField(instance, 9 + OpenAccessEnhancedInheritedFieldCount, instance.postalCode, val)
         ;
         return;
       }
@@ -720,8 +720,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 10 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.region);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.region);
       }
     }
     return instance.region;
@@ -735,7 +735,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 10 + OpenAccessEnhancedInheritedFieldCount, instance.region, val)
+        sm.setStringField(instance, 10 + OpenAccessEnhancedInheritedFieldCount, instance.region, val)
         ;
         return;
       }
@@ -752,8 +752,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 11 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return (Nullable<System.DateTime>)sm.getObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.requiredDate);
+        if (!sm.isLoaded(instance, slotIndex))
+          return (Nullable<System.DateTime>)sm.getObjectField(instance, slotIndex, instance.requiredDate);
       }
     }
     return instance.requiredDate;
@@ -767,7 +767,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 11 + OpenAccessEnhancedInheritedFieldCount, instance.requiredDate, val)
+        sm.setObjectField(instance, 11 + OpenAccessEnhancedInheritedFieldCount, instance.requiredDate, val)
         ;
         return;
       }
@@ -784,8 +784,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 12 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.shipAddress);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.shipAddress);
       }
     }
     return instance.shipAddress;
@@ -799,7 +799,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 12 + OpenAccessEnhancedInheritedFieldCount, instance.shipAddress, val)
+        sm.setStringField(instance, 12 + OpenAccessEnhancedInheritedFieldCount, instance.shipAddress, val)
         ;
         return;
       }
@@ -816,8 +816,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 13 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.shipCity);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.shipCity);
       }
     }
     return instance.shipCity;
@@ -831,7 +831,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 13 + OpenAccessEnhancedInheritedFieldCount, instance.shipCity, val)
+        sm.setStringField(instance, 13 + OpenAccessEnhancedInheritedFieldCount, instance.shipCity, val)
         ;
         return;
       }
@@ -848,8 +848,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 14 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.shipCountry);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.shipCountry);
       }
     }
     return instance.shipCountry;
@@ -863,7 +863,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 14 + OpenAccessEnhancedInheritedFieldCount, instance.shipCountry, val)
+        sm.setStringField(instance, 14 + OpenAccessEnhancedInheritedFieldCount, instance.shipCountry, val)
         ;
         return;
       }
@@ -880,8 +880,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 15 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.shipName);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.shipName);
       }
     }
     return instance.shipName;
@@ -895,7 +895,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 15 + OpenAccessEnhancedInheritedFieldCount, instance.shipName, val)
+        sm.setStringField(instance, 15 + OpenAccessEnhancedInheritedFieldCount, instance.shipName, val)
         ;
         return;
       }
@@ -912,8 +912,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 16 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.shipPostalCode);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.shipPostalCode);
       }
     }
     return instance.shipPostalCode;
@@ -927,7 +927,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 16 + OpenAccessEnhancedInheritedFieldCount, instance.shipPostalCode, val)
+        sm.setStringField(instance, 16 + OpenAccessEnhancedInheritedFieldCount, instance.shipPostalCode, val)
         ;
         return;
       }
@@ -944,8 +944,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 17 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return sm.getStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.shipRegion);
+        if (!sm.isLoaded(instance, slotIndex))
+          return sm.getStringField(instance, slotIndex, instance.shipRegion);
       }
     }
     return instance.shipRegion;
@@ -959,7 +959,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 17 + OpenAccessEnhancedInheritedFieldCount, instance.shipRegion, val)
+        sm.setStringField(instance, 17 + OpenAccessEnhancedInheritedFieldCount, instance.shipRegion, val)
         ;
         return;
       }
@@ -976,8 +976,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 18 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return (Nullable<int>)sm.getObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.shipVia);
+        if (!sm.isLoaded(instance, slotIndex))
+          return (Nullable<int>)sm.getObjectField(instance, slotIndex, instance.shipVia);
       }
     }
     return instance.shipVia;
@@ -991,7 +991,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 18 + OpenAccessEnhancedInheritedFieldCount, instance.shipVia, val)
+        sm.setObjectField(instance, 18 + OpenAccessEnhancedInheritedFieldCount, instance.shipVia, val)
         ;
         return;
       }
@@ -1008,8 +1008,8 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       if (sm != null)
       {
         int slotIndex = 19 + OpenAccessEnhancedInheritedFieldCount;
-        if (!sm.isLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex))
-          return (Nullable<System.DateTime>)sm.getObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, slotIndex, instance.shippedDate);
+        if (!sm.isLoaded(instance, slotIndex))
+          return (Nullable<System.DateTime>)sm.getObjectField(instance, slotIndex, instance.shippedDate);
       }
     }
     return instance.shippedDate;
@@ -1023,7 +1023,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
       if (sm != null)
       {
-        sm.setObjectField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)instance, 19 + OpenAccessEnhancedInheritedFieldCount, instance.shippedDate, val)
+        sm.setObjectField(instance, 19 + OpenAccessEnhancedInheritedFieldCount, instance.shippedDate, val)
         ;
         return;
       }
@@ -1131,13 +1131,13 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
       case 5:
         // Nullable values are boxed here and unboxed by cast in ReplaceField. A null value boxes
         // to null, so the cast back yields a Nullable with no value.
-        OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)employeeID);
+        OpenAccessEnhancedStateManager.providedObjectField(this, index, employeeID);
         break;
       case 6:
-        OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)freight);
+        OpenAccessEnhancedStateManager.providedObjectField(this, index, freight);
         break;
       case 7:
-        OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)orderDate);
+        OpenAccessEnhancedStateManager.providedObjectField(this, index, orderDate);
         break;
       case 8:
         OpenAccessEnhancedStateManager.providedIntField(this, index, orderID);
@@ -1149,7 +1149,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
         OpenAccessEnhancedStateManager.providedStringField(this, index, region);
         break;
       case 11:
-        OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)requiredDate);
+        OpenAccessEnhancedStateManager.providedObjectField(this, index, requiredDate);
         break;
       case 12:
         OpenAccessEnhancedStateManager.providedStringField(this, index, shipAddress);
@@ -1170,10 +1170,10 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
         OpenAccessEnhancedStateManager.providedStringField(this, index, shipRegion);
         break;
       case 18:
-        OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)shipVia);
+        OpenAccessEnhancedStateManager.providedObjectField(this, index, shipVia);
         break;
       case 19:
-        OpenAccessEnhancedStateManager.providedObjectField(this, index, (object)shippedDate);
+        OpenAccessEnhancedStateManager.providedObjectField(this, index, shippedDate);
         break;
       default:
         throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -1340,7 +1340,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     OrdersQry result = (OrdersQry)MemberwiseClone();
     // The clone is detached, with no manager and flag 1. Its accessors then fall back to the plain
     // fields, because they need a manager to do anything else.
-    result.OpenAccessEnhancedFlags = (short)1;
+    result.OpenAccessEnhancedFlags = 1;
     result.OpenAccessEnhancedStateManager = null;
     return result;
   }

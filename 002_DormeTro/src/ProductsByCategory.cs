@@ -52,9 +52,9 @@ namespace DormeTro
             // value, and the method returns without writing the field. The manager writes the
             // value back later through ReplaceField.
             Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
-            if (((object)localCapable) != null)
+            if (localCapable != null)
             {
-                localCapable.setStringField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)a), (0 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.categoryName, b);
+                localCapable.setStringField(a, (0 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.categoryName, b);
                 return ;
             }
             
@@ -73,9 +73,9 @@ namespace DormeTro
                 {
                     // This is slot 1, the second entry in the static constructor's field array.
                     int localState = (1 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount);
-                    if ((localCapable.isLoaded(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)a), localState) == false))
+                    if ((localCapable.isLoaded(a, localState) == false))
                     {
-                        return localCapable.getBooleanField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)a), localState, a.discontinued);
+                        return localCapable.getBooleanField(a, localState, a.discontinued);
                     }
                     
                 }
@@ -93,7 +93,7 @@ namespace DormeTro
                 Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
                 if ((localCapable != null))
                 {
-                    localCapable.setBooleanField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)a), (1 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.discontinued, b);
+                    localCapable.setBooleanField(a, (1 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.discontinued, b);
                     return ;
                 }
                 
@@ -112,9 +112,9 @@ namespace DormeTro
         public static void OpenAccessEnhancedSetproductName(DormeTro.ProductsByCategory a, string b)
         {
             Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
-            if (((object)localCapable) != null)
+            if (localCapable != null)
             {
-                localCapable.setStringField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)a), (2 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.productName, b);
+                localCapable.setStringField(a, (2 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.productName, b);
                 return ;
             }
             
@@ -132,9 +132,9 @@ namespace DormeTro
                     // This is slot 3, matching quantityPerUnit in the ReplaceField and
                     // ProvideField switches.
                     int localState = (3 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount);
-                    if ((localCapable.isLoaded(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)a), localState) == false))
+                    if ((localCapable.isLoaded(a, localState) == false))
                     {
-                        return localCapable.getStringField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)a), localState, a.quantityPerUnit);
+                        return localCapable.getStringField(a, localState, a.quantityPerUnit);
                     }
                     
                 }
@@ -152,7 +152,7 @@ namespace DormeTro
                 Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
                 if ((localCapable != null))
                 {
-                    localCapable.setStringField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)a), (3 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.quantityPerUnit, b);
+                    localCapable.setStringField(a, (3 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.quantityPerUnit, b);
                     return ;
                 }
                 
@@ -173,9 +173,9 @@ namespace DormeTro
                     // boxed value, which is cast back here; a null result gives a Nullable without
                     // a value.
                     int localState = (4 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount);
-                    if ((localCapable.isLoaded(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)a), localState) == false))
+                    if ((localCapable.isLoaded(a, localState) == false))
                     {
-                        object tmpValue = localCapable.getObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)a), localState, a.unitsInStock);
+                        object tmpValue = localCapable.getObjectField(a, localState, a.unitsInStock);
                         return ((System.Nullable<short> )tmpValue);
                     }
                     
@@ -196,7 +196,7 @@ namespace DormeTro
                 {
                     // The value is boxed into the object-field call. A Nullable without a value is
                     // passed as null.
-                    localCapable.setObjectField(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)a), (4 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.unitsInStock, b);
+                    localCapable.setObjectField(a, (4 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.unitsInStock, b);
                     return ;
                 }
                 
@@ -289,7 +289,7 @@ namespace DormeTro
                 return false;
             }
             
-            return OpenAccessEnhancedStateManager.isPersistent(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this));
+            return OpenAccessEnhancedStateManager.isPersistent(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -300,7 +300,7 @@ namespace DormeTro
                 return false;
             }
             
-            return OpenAccessEnhancedStateManager.isTransactional(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this));
+            return OpenAccessEnhancedStateManager.isTransactional(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -311,7 +311,7 @@ namespace DormeTro
                 return false;
             }
             
-            return OpenAccessEnhancedStateManager.isNew(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this));
+            return OpenAccessEnhancedStateManager.isNew(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -322,7 +322,7 @@ namespace DormeTro
                 return false;
             }
             
-            return OpenAccessEnhancedStateManager.isDirty(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this), fieldName);
+            return OpenAccessEnhancedStateManager.isDirty(this, fieldName);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -333,7 +333,7 @@ namespace DormeTro
                 return false;
             }
             
-            return OpenAccessEnhancedStateManager.isDeleted(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this));
+            return OpenAccessEnhancedStateManager.isDeleted(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -344,7 +344,7 @@ namespace DormeTro
                 return ;
             }
             
-            OpenAccessEnhancedStateManager.makeDirty(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this), fieldName);
+            OpenAccessEnhancedStateManager.makeDirty(this, fieldName);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -357,7 +357,7 @@ namespace DormeTro
                 return null;
             }
             
-            return OpenAccessEnhancedStateManager.GetPersistenceManager(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this));
+            return OpenAccessEnhancedStateManager.GetPersistenceManager(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -368,7 +368,7 @@ namespace DormeTro
                 return null;
             }
             
-            return OpenAccessEnhancedStateManager.getObjectId(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this));
+            return OpenAccessEnhancedStateManager.getObjectId(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -379,7 +379,7 @@ namespace DormeTro
                 return null;
             }
             
-            return OpenAccessEnhancedStateManager.getTransactionalObjectId(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this));
+            return OpenAccessEnhancedStateManager.getTransactionalObjectId(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -404,16 +404,16 @@ namespace DormeTro
             switch ((index - DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount))
             {
                 case (0):
-                    this.categoryName = ((string)(OpenAccessEnhancedStateManager.replacingStringField(this, index)));
+                    this.categoryName = OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case (1):
-                    this.discontinued = ((bool)(OpenAccessEnhancedStateManager.replacingBooleanField(this, index)));
+                    this.discontinued = OpenAccessEnhancedStateManager.replacingBooleanField(this, index);
                     break;
                 case (2):
-                    this.productName = ((string)(OpenAccessEnhancedStateManager.replacingStringField(this, index)));
+                    this.productName = OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case (3):
-                    this.quantityPerUnit = ((string)(OpenAccessEnhancedStateManager.replacingStringField(this, index)));
+                    this.quantityPerUnit = OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case (4):
                     this.unitsInStock = ((System.Nullable<short> )(OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
@@ -463,7 +463,7 @@ namespace DormeTro
                 return ;
             }
             
-            OpenAccessEnhancedStateManager.preSerialize(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this));
+            OpenAccessEnhancedStateManager.preSerialize(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -474,7 +474,7 @@ namespace DormeTro
                 return ;
             }
             
-            OpenAccessEnhancedFlags = OpenAccessEnhancedStateManager.replacingFlags(((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this));
+            OpenAccessEnhancedFlags = OpenAccessEnhancedStateManager.replacingFlags(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

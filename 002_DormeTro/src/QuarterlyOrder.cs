@@ -95,10 +95,10 @@ namespace DormeTro
 		/// shift throws.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public virtual void OpenAccessEnhancedReplaceField(int a) { switch(a - OpenAccessEnhancedInheritedFieldCount) {
-		case 0: city = (string)OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
-		case 1: companyName = (string)OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
-		case 2: country = (string)OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
-		case 3: customerID = (string)OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
+		case 0: city = OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
+		case 1: companyName = OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
+		case 2: country = OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
+		case 3: customerID = OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
 		default: throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");}}
 		/// <summary>
 		/// Uses the same slot mapping as OpenAccessEnhancedReplaceField. The two switches must stay
@@ -158,7 +158,7 @@ namespace DormeTro
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  protected virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(object oid) {
 			Telerik.OpenAccess.RT.OID.StringIdentity soid = (Telerik.OpenAccess.RT.OID.StringIdentity) oid;
-			this.customerID = ((Telerik.OpenAccess.RT.OID.SingleFieldIdentityBase<string>)soid).getKey();}
+			this.customerID = soid.getKey();}
 		/// <summary>
 		/// The identity is built from the current customerID, so the key should be set before this
 		/// is called. A null key is passed through as is.

@@ -675,7 +675,7 @@ namespace DormeTro {
         public global::Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager() {
             // A detached object has no persistence manager, so null is returned.
             if ((this.OpenAccessEnhancedStateManager == null)) {
-                return ((global::Telerik.OpenAccess.SPI.IPersistenceManager)(null));
+                return null;
             }
             return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
         }
@@ -684,7 +684,7 @@ namespace DormeTro {
         public object OpenAccessEnhancedGetObjectId() {
             // Until a state manager is attached, there is no object id to return.
             if ((this.OpenAccessEnhancedStateManager == null)) {
-                return ((object)(null));
+                return null;
             }
             return this.OpenAccessEnhancedStateManager.getObjectId(this);
         }
@@ -692,7 +692,7 @@ namespace DormeTro {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public object OpenAccessEnhancedGetTransactionalObjectId() {
             if ((this.OpenAccessEnhancedStateManager == null)) {
-                return ((object)(null));
+                return null;
             }
             return this.OpenAccessEnhancedStateManager.getTransactionalObjectId(this);
         }
@@ -887,10 +887,10 @@ namespace DormeTro {
             fields[11] = typeof(Supplier).GetField("supplierID", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
             // A null base type registers Supplier as a root persistent class, with no inherited
             // persistent fields.
-            System.Type baseType = ((System.Type)(null));
+            System.Type baseType = null;
             // A throwaway Supplier instance is passed so that the runtime has a template for
             // creating new instances through NewInstance.
-            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::DormeTro.Supplier), fields, baseType, ((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)(new global::DormeTro.Supplier())));
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::DormeTro.Supplier), fields, baseType, new global::DormeTro.Supplier());
         }
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -62,7 +62,7 @@ namespace WebTest
 		{
 			GridDataItem parentItem = (GridDataItem)e.DetailTableView.ParentItem;
 			// Requires "CustomerID" among the grid's DataKeyNames, or no key value is found.
-			string CustomerID = ((GridDataItem)parentItem).GetDataKeyValue("CustomerID").ToString();
+			string CustomerID = parentItem.GetDataKeyValue("CustomerID").ToString();
 			var orders = from o in ctx.Orders
 						 where o.Customer.CustomerID == CustomerID
 						 select o;
