@@ -15,7 +15,7 @@ namespace ConsoleApplication
         private Database myDatabase;
         private IObjectScope myScope;
 
-        static NorthwindOAProvider theObjectScopeProvider1;
+        static NorthwindOAProvider theObjectScopeProvider;
 
         public NorthwindOAProvider()
         {
@@ -23,14 +23,14 @@ namespace ConsoleApplication
 
         public static void AdjustForDynamicLoad() {
             // Check to see if config has already been loaded.
-            if (theObjectScopeProvider1 == null)
-                theObjectScopeProvider1 = new NorthwindOAProvider();
-            if (theObjectScopeProvider1.myDatabase == null) {
+            if (theObjectScopeProvider == null)
+                theObjectScopeProvider = new NorthwindOAProvider();
+            if (theObjectScopeProvider.myDatabase == null) {
                 // Try to retrieve the connection and mapping information directly from the assembly.
                 // This is necessary for ASP.NET applications, where the assembly might not be in the same
                 // folder as the default app.config.
                 string configSnippet = "<openaccess><references><reference assemblyname='PLACEHOLDER' configrequired='True'/></references></openaccess>";
-                System.Reflection.Assembly localAssembly = theObjectScopeProvider1.GetType().Assembly;
+                System.Reflection.Assembly localAssembly = theObjectScopeProvider.GetType().Assembly;
                 // The snippet names this assembly, so the reference follows any rename of the
                 // assembly.
                 configSnippet = configSnippet.Replace("PLACEHOLDER", localAssembly.GetName().Name);
@@ -38,7 +38,7 @@ namespace ConsoleApplication
                 configDoc.LoadXml(configSnippet);
                 // Only this assembly is searched for connection and mapping settings, and the
                 // lookup is skipped once a database has been cached.
-                theObjectScopeProvider1.myDatabase = Telerik.OpenAccess.Database.Get("DatabaseConnection1", configDoc.DocumentElement, new Assembly[] { localAssembly });
+                theObjectScopeProvider.myDatabase = Telerik.OpenAccess.Database.Get("DatabaseConnection1", configDoc.DocumentElement, new Assembly[] { localAssembly });
             }
         }
 
@@ -73,13 +73,13 @@ namespace ConsoleApplication
 
         public static Telerik.OpenAccess.Database Database()
         {
-            if (theObjectScopeProvider1 == null)
-                theObjectScopeProvider1 = new NorthwindOAProvider();
+            if (theObjectScopeProvider == null)
+                theObjectScopeProvider = new NorthwindOAProvider();
             // The database is created lazily on first use and cached for every later call,
             // including those from AdjustForDynamicLoad.
-            if (theObjectScopeProvider1.myDatabase == null)
-                theObjectScopeProvider1.myDatabase = Telerik.OpenAccess.Database.Get("DatabaseConnection1");
-            return theObjectScopeProvider1.myDatabase;
+            if (theObjectScopeProvider.myDatabase == null)
+                theObjectScopeProvider.myDatabase = Telerik.OpenAccess.Database.Get("DatabaseConnection1");
+            return theObjectScopeProvider.myDatabase;
         }
 
         public static IObjectScope ObjectScope()
@@ -87,9 +87,9 @@ namespace ConsoleApplication
             // Called first so that the provider instance exists before myScope is read.
             Database();
             // Every caller after the first gets this same scope.
-            if (theObjectScopeProvider1.myScope == null)
-                theObjectScopeProvider1.myScope = GetNewObjectScope();
-            return theObjectScopeProvider1.myScope;
+            if (theObjectScopeProvider.myScope == null)
+                theObjectScopeProvider.myScope = GetNewObjectScope();
+            return theObjectScopeProvider.myScope;
         }
 
         public static IObjectScope GetNewObjectScope()

@@ -342,13 +342,13 @@ namespace DormeTro
 		    return new ID(s);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManger, object paramObject)
+		public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager, object paramObject)
 		{
 		    // The order matters: the state manager is attached first so that ReplaceFlags can
 		    // query it, and the keys are copied last, straight into the fields, without being
 		    // tracked as changes.
 		    CustomerAndSuppliersByCity instance = new CustomerAndSuppliersByCity();
-            instance.OpenAccessEnhancedReplaceStateManager(stateManger);
+            instance.OpenAccessEnhancedReplaceStateManager(stateManager);
 		    instance.OpenAccessEnhancedReplaceFlags();
 		    instance.OpenAccessEnhancedCopyKeyFieldsFromObjectId(paramObject);
 		    return instance;

@@ -65,458 +65,458 @@ namespace DormeTro
         private static readonly int OpenAccessEnhancedSlotCount;
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGetorderID(Order a)
+        public static int OpenAccessEnhancedGetorderID(Order instance)
         {
             // The key is read straight from the field, never through the state manager, so it is
             // always available without loading.
-            return a.orderID;
+            return instance.orderID;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetorderID(Order a, int b)
+        public static void OpenAccessEnhancedSetorderID(Order instance, int value)
         {
-            dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null))
+            dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if ((stateManager != null))
             {
                 // Key writes are always routed through an attached state manager, regardless of
                 // flags, because the identity depends on this value.
-                c.setIntField(a, (4 + OpenAccessEnhancedInheritedFieldCount), a.orderID, b);
+                stateManager.setIntField(instance, (4 + OpenAccessEnhancedInheritedFieldCount), instance.orderID, value);
                 return;
             }
             // A transient order without a state manager just stores the key. It is used later by
             // OpenAccessEnhancedNewObjectIdInstance.
-            a.orderID = b;
+            instance.orderID = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static Nullable<decimal> OpenAccessEnhancedGetfreight(Order a)
+        public static Nullable<decimal> OpenAccessEnhancedGetfreight(Order instance)
         {
             // This read goes through the state manager only when flags are positive. With flags 0
             // or negative, the in-memory field is returned even if it was never loaded.
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    int d = (2 + OpenAccessEnhancedInheritedFieldCount);
+                    int field = (2 + OpenAccessEnhancedInheritedFieldCount);
                     // A field is fetched only when it is not yet loaded. Once it is loaded, reads
                     // come straight from the member.
-                    if ((c.isLoaded(a, d) == false))
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
                         // The current field value is passed so the state manager can return it
                         // unchanged if no fetch is needed. The cast unboxes to decimal? and
                         // requires the returned object to be null or a boxed decimal.
-                        return ((Nullable<decimal>)(c.getObjectField(a, d, a.freight)));
+                        return ((Nullable<decimal>)(stateManager.getObjectField(instance, field, instance.freight)));
                     }
                 }
             }
-            return a.freight;
+            return instance.freight;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetfreight(Order a, Nullable<decimal> b)
+        public static void OpenAccessEnhancedSetfreight(Order instance, Nullable<decimal> value)
         {
             // The setter test is != 0 while the getter test is > 0. With negative flags, writes
             // are still routed through the state manager but reads are not.
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
                     // The state manager receives both the old and the new value so it can detect a
                     // change and mark the field dirty. It, not this method, is then responsible
                     // for storing the value.
-                    c.setObjectField(a, (2 + OpenAccessEnhancedInheritedFieldCount), a.freight, b);
+                    stateManager.setObjectField(instance, (2 + OpenAccessEnhancedInheritedFieldCount), instance.freight, value);
                     return;
                 }
             }
             // This line is reached with no state manager, or with flags 0. In that case the change
             // is not tracked.
-            a.freight = b;
+            instance.freight = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static Nullable<System.DateTime> OpenAccessEnhancedGetorderDate(Order a)
+        public static Nullable<System.DateTime> OpenAccessEnhancedGetorderDate(Order instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    int d = (3 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((c.isLoaded(a, d) == false))
+                    int field = (3 + OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        return ((Nullable<System.DateTime>)(c.getObjectField(a, d, a.orderDate)));
+                        return ((Nullable<System.DateTime>)(stateManager.getObjectField(instance, field, instance.orderDate)));
                     }
                 }
             }
-            return a.orderDate;
+            return instance.orderDate;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetorderDate(Order a, Nullable<System.DateTime> b)
+        public static void OpenAccessEnhancedSetorderDate(Order instance, Nullable<System.DateTime> value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    c.setObjectField(a, (3 + OpenAccessEnhancedInheritedFieldCount), a.orderDate, b);
+                    stateManager.setObjectField(instance, (3 + OpenAccessEnhancedInheritedFieldCount), instance.orderDate, value);
                     return;
                 }
             }
-            a.orderDate = b;
+            instance.orderDate = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static Nullable<System.DateTime> OpenAccessEnhancedGetrequiredDate(Order a)
+        public static Nullable<System.DateTime> OpenAccessEnhancedGetrequiredDate(Order instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    int d = (5 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((c.isLoaded(a, d) == false))
+                    int field = (5 + OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        return ((Nullable<System.DateTime>)(c.getObjectField(a, d, a.requiredDate)));
+                        return ((Nullable<System.DateTime>)(stateManager.getObjectField(instance, field, instance.requiredDate)));
                     }
                 }
             }
-            return a.requiredDate;
+            return instance.requiredDate;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetrequiredDate(Order a, Nullable<System.DateTime> b)
+        public static void OpenAccessEnhancedSetrequiredDate(Order instance, Nullable<System.DateTime> value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    c.setObjectField(a, (5 + OpenAccessEnhancedInheritedFieldCount), a.requiredDate, b);
+                    stateManager.setObjectField(instance, (5 + OpenAccessEnhancedInheritedFieldCount), instance.requiredDate, value);
                     return;
                 }
             }
-            a.requiredDate = b;
+            instance.requiredDate = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetshipAddress(Order a)
+        public static string OpenAccessEnhancedGetshipAddress(Order instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    int d = (6 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((c.isLoaded(a, d) == false))
+                    int field = (6 + OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        return c.getStringField(a, d, a.shipAddress);
+                        return stateManager.getStringField(instance, field, instance.shipAddress);
                     }
                 }
             }
-            return a.shipAddress;
+            return instance.shipAddress;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetshipAddress(Order a, string b)
+        public static void OpenAccessEnhancedSetshipAddress(Order instance, string value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    c.setStringField(a, (6 + OpenAccessEnhancedInheritedFieldCount), a.shipAddress, b);
+                    stateManager.setStringField(instance, (6 + OpenAccessEnhancedInheritedFieldCount), instance.shipAddress, value);
                     return;
                 }
             }
-            a.shipAddress = b;
+            instance.shipAddress = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetshipCity(Order a)
+        public static string OpenAccessEnhancedGetshipCity(Order instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    int d = (7 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((c.isLoaded(a, d) == false))
+                    int field = (7 + OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        return c.getStringField(a, d, a.shipCity);
+                        return stateManager.getStringField(instance, field, instance.shipCity);
                     }
                 }
             }
-            return a.shipCity;
+            return instance.shipCity;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetshipCity(Order a, string b)
+        public static void OpenAccessEnhancedSetshipCity(Order instance, string value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    c.setStringField(a, (7 + OpenAccessEnhancedInheritedFieldCount), a.shipCity, b);
+                    stateManager.setStringField(instance, (7 + OpenAccessEnhancedInheritedFieldCount), instance.shipCity, value);
                     return;
                 }
             }
-            a.shipCity = b;
+            instance.shipCity = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetshipCountry(Order a)
+        public static string OpenAccessEnhancedGetshipCountry(Order instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    int d = (8 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((c.isLoaded(a, d) == false))
+                    int field = (8 + OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        return c.getStringField(a, d, a.shipCountry);
+                        return stateManager.getStringField(instance, field, instance.shipCountry);
                     }
                 }
             }
-            return a.shipCountry;
+            return instance.shipCountry;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetshipCountry(Order a, string b)
+        public static void OpenAccessEnhancedSetshipCountry(Order instance, string value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    c.setStringField(a, (8 + OpenAccessEnhancedInheritedFieldCount), a.shipCountry, b);
+                    stateManager.setStringField(instance, (8 + OpenAccessEnhancedInheritedFieldCount), instance.shipCountry, value);
                     return;
                 }
             }
-            a.shipCountry = b;
+            instance.shipCountry = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetshipName(Order a)
+        public static string OpenAccessEnhancedGetshipName(Order instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    int d = (9 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((c.isLoaded(a, d) == false))
+                    int field = (9 + OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        return c.getStringField(a, d, a.shipName);
+                        return stateManager.getStringField(instance, field, instance.shipName);
                     }
                 }
             }
-            return a.shipName;
+            return instance.shipName;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetshipName(Order a, string b)
+        public static void OpenAccessEnhancedSetshipName(Order instance, string value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    c.setStringField(a, (9 + OpenAccessEnhancedInheritedFieldCount), a.shipName, b);
+                    stateManager.setStringField(instance, (9 + OpenAccessEnhancedInheritedFieldCount), instance.shipName, value);
                     return;
                 }
             }
-            a.shipName = b;
+            instance.shipName = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetshipPostalCode(Order a)
+        public static string OpenAccessEnhancedGetshipPostalCode(Order instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    int d = (10 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((c.isLoaded(a, d) == false))
+                    int field = (10 + OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        return c.getStringField(a, d, a.shipPostalCode);
+                        return stateManager.getStringField(instance, field, instance.shipPostalCode);
                     }
                 }
             }
-            return a.shipPostalCode;
+            return instance.shipPostalCode;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetshipPostalCode(Order a, string b)
+        public static void OpenAccessEnhancedSetshipPostalCode(Order instance, string value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    c.setStringField(a, (10 + OpenAccessEnhancedInheritedFieldCount), a.shipPostalCode, b);
+                    stateManager.setStringField(instance, (10 + OpenAccessEnhancedInheritedFieldCount), instance.shipPostalCode, value);
                     return;
                 }
             }
-            a.shipPostalCode = b;
+            instance.shipPostalCode = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetshipRegion(Order a)
+        public static string OpenAccessEnhancedGetshipRegion(Order instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    int d = (11 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((c.isLoaded(a, d) == false))
+                    int field = (11 + OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        return c.getStringField(a, d, a.shipRegion);
+                        return stateManager.getStringField(instance, field, instance.shipRegion);
                     }
                 }
             }
-            return a.shipRegion;
+            return instance.shipRegion;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetshipRegion(Order a, string b)
+        public static void OpenAccessEnhancedSetshipRegion(Order instance, string value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    c.setStringField(a, (11 + OpenAccessEnhancedInheritedFieldCount), a.shipRegion, b);
+                    stateManager.setStringField(instance, (11 + OpenAccessEnhancedInheritedFieldCount), instance.shipRegion, value);
                     return;
                 }
             }
-            a.shipRegion = b;
+            instance.shipRegion = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static Nullable<System.DateTime> OpenAccessEnhancedGetshippedDate(Order a)
+        public static Nullable<System.DateTime> OpenAccessEnhancedGetshippedDate(Order instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    int d = (12 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((c.isLoaded(a, d) == false))
+                    int field = (12 + OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        return ((Nullable<System.DateTime>)(c.getObjectField(a, d, a.shippedDate)));
+                        return ((Nullable<System.DateTime>)(stateManager.getObjectField(instance, field, instance.shippedDate)));
                     }
                 }
             }
-            return a.shippedDate;
+            return instance.shippedDate;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetshippedDate(Order a, Nullable<System.DateTime> b)
+        public static void OpenAccessEnhancedSetshippedDate(Order instance, Nullable<System.DateTime> value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null))
+                dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    c.setObjectField(a, (12 + OpenAccessEnhancedInheritedFieldCount), a.shippedDate, b);
+                    stateManager.setObjectField(instance, (12 + OpenAccessEnhancedInheritedFieldCount), instance.shippedDate, value);
                     return;
                 }
             }
-            a.shippedDate = b;
+            instance.shippedDate = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static Customer OpenAccessEnhancedGetcustomer(Order a)
+        public static Customer OpenAccessEnhancedGetcustomer(Order instance)
         {
             // Reference fields ignore the flags and check only for a state manager, so a related
             // object is always loaded lazily on first access.
-            dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null))
+            dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if ((stateManager != null))
             {
-                int d = (0 + OpenAccessEnhancedInheritedFieldCount);
-                if ((c.isLoaded(a, d) == false))
+                int field = (0 + OpenAccessEnhancedInheritedFieldCount);
+                if ((stateManager.isLoaded(instance, field) == false))
                 {
                     // The cast throws InvalidCastException if the state manager returns an object
                     // that is not a Customer. A null result is allowed.
-                    return ((Customer)(c.getObjectField(a, d, a.customer)));
+                    return ((Customer)(stateManager.getObjectField(instance, field, instance.customer)));
                 }
             }
-            return a.customer;
+            return instance.customer;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetcustomer(Order a, Customer b)
+        public static void OpenAccessEnhancedSetcustomer(Order instance, Customer value)
         {
-            dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null))
+            dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if ((stateManager != null))
             {
                 // Assigning a related object goes through the state manager whenever one is
                 // attached, so the change to the association is recorded.
-                c.setObjectField(a, (0 + OpenAccessEnhancedInheritedFieldCount), a.customer, b);
+                stateManager.setObjectField(instance, (0 + OpenAccessEnhancedInheritedFieldCount), instance.customer, value);
                 return;
             }
-            a.customer = b;
+            instance.customer = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static Employee OpenAccessEnhancedGetemployee(Order a)
+        public static Employee OpenAccessEnhancedGetemployee(Order instance)
         {
-            dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null))
+            dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if ((stateManager != null))
             {
-                int d = (1 + OpenAccessEnhancedInheritedFieldCount);
-                if ((c.isLoaded(a, d) == false))
+                int field = (1 + OpenAccessEnhancedInheritedFieldCount);
+                if ((stateManager.isLoaded(instance, field) == false))
                 {
-                    return ((Employee)(c.getObjectField(a, d, a.employee)));
+                    return ((Employee)(stateManager.getObjectField(instance, field, instance.employee)));
                 }
             }
-            return a.employee;
+            return instance.employee;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetemployee(Order a, Employee b)
+        public static void OpenAccessEnhancedSetemployee(Order instance, Employee value)
         {
-            dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null))
+            dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if ((stateManager != null))
             {
-                c.setObjectField(a, (1 + OpenAccessEnhancedInheritedFieldCount), a.employee, b);
+                stateManager.setObjectField(instance, (1 + OpenAccessEnhancedInheritedFieldCount), instance.employee, value);
                 return;
             }
-            a.employee = b;
+            instance.employee = value;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static Shipper OpenAccessEnhancedGetshipper(Order a)
+        public static Shipper OpenAccessEnhancedGetshipper(Order instance)
         {
-            dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null))
+            dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if ((stateManager != null))
             {
-                int d = (13 + OpenAccessEnhancedInheritedFieldCount);
-                if ((c.isLoaded(a, d) == false))
+                int field = (13 + OpenAccessEnhancedInheritedFieldCount);
+                if ((stateManager.isLoaded(instance, field) == false))
                 {
-                    return ((Shipper)(c.getObjectField(a, d, a.shipper)));
+                    return ((Shipper)(stateManager.getObjectField(instance, field, instance.shipper)));
                 }
             }
-            return a.shipper;
+            return instance.shipper;
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetshipper(Order a, Shipper b)
+        public static void OpenAccessEnhancedSetshipper(Order instance, Shipper value)
         {
-            dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null))
+            dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if ((stateManager != null))
             {
-                c.setObjectField(a, (13 + OpenAccessEnhancedInheritedFieldCount), a.shipper, b);
+                stateManager.setObjectField(instance, (13 + OpenAccessEnhancedInheritedFieldCount), instance.shipper, value);
                 return;
             }
-            a.shipper = b;
+            instance.shipper = value;
         }
 
         public Order()

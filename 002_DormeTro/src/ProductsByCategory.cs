@@ -37,145 +37,145 @@ namespace DormeTro
         private static readonly int OpenAccessEnhancedSlotCount;
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetcategoryName(DormeTro.ProductsByCategory a)
+        public static string OpenAccessEnhancedGetcategoryName(DormeTro.ProductsByCategory instance)
         {
             // The key fields are read directly, without a loaded check. They are filled from the
             // object id when the instance is created (see NewInstance with an oid), so they are
             // present before any other field is touched.
-            return a.categoryName;
+            return instance.categoryName;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetcategoryName(DormeTro.ProductsByCategory a, string b)
+        public static void OpenAccessEnhancedSetcategoryName(DormeTro.ProductsByCategory instance, string value)
         {
             // When attached, the new value goes only to the state manager, together with the old
             // value, and the method returns without writing the field. The manager writes the
             // value back later through ReplaceField.
-            Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
-            if (localCapable != null)
+            Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if (stateManager != null)
             {
-                localCapable.setStringField(a, (0 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.categoryName, b);
+                stateManager.setStringField(instance, (0 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), instance.categoryName, value);
                 return ;
             }
             
-            a.categoryName = b;
+            instance.categoryName = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static bool OpenAccessEnhancedGetdiscontinued(DormeTro.ProductsByCategory a)
+        public static bool OpenAccessEnhancedGetdiscontinued(DormeTro.ProductsByCategory instance)
         {
             // When the slot is not yet loaded, the state manager supplies the value, which may
             // trigger a load. The current field value is passed along as a fallback.
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
-                if ((localCapable != null))
+                Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
                     // This is slot 1, the second entry in the static constructor's field array.
-                    int localState = (1 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount);
-                    if ((localCapable.isLoaded(a, localState) == false))
+                    int field = (1 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        return localCapable.getBooleanField(a, localState, a.discontinued);
+                        return stateManager.getBooleanField(instance, field, instance.discontinued);
                     }
                     
                 }
                 
             }
             
-            return a.discontinued;
+            return instance.discontinued;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetdiscontinued(DormeTro.ProductsByCategory a, bool b)
+        public static void OpenAccessEnhancedSetdiscontinued(DormeTro.ProductsByCategory instance, bool value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
-                if ((localCapable != null))
+                Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    localCapable.setBooleanField(a, (1 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.discontinued, b);
+                    stateManager.setBooleanField(instance, (1 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), instance.discontinued, value);
                     return ;
                 }
                 
             }
             
-            a.discontinued = b;
+            instance.discontinued = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetproductName(DormeTro.ProductsByCategory a)
+        public static string OpenAccessEnhancedGetproductName(DormeTro.ProductsByCategory instance)
         {
-            return a.productName;
+            return instance.productName;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetproductName(DormeTro.ProductsByCategory a, string b)
+        public static void OpenAccessEnhancedSetproductName(DormeTro.ProductsByCategory instance, string value)
         {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
-            if (localCapable != null)
+            Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if (stateManager != null)
             {
-                localCapable.setStringField(a, (2 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.productName, b);
+                stateManager.setStringField(instance, (2 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), instance.productName, value);
                 return ;
             }
             
-            a.productName = b;
+            instance.productName = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetquantityPerUnit(DormeTro.ProductsByCategory a)
+        public static string OpenAccessEnhancedGetquantityPerUnit(DormeTro.ProductsByCategory instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
-                if ((localCapable != null))
+                Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
                     // This is slot 3, matching quantityPerUnit in the ReplaceField and
                     // ProvideField switches.
-                    int localState = (3 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount);
-                    if ((localCapable.isLoaded(a, localState) == false))
+                    int field = (3 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        return localCapable.getStringField(a, localState, a.quantityPerUnit);
+                        return stateManager.getStringField(instance, field, instance.quantityPerUnit);
                     }
                     
                 }
                 
             }
             
-            return a.quantityPerUnit;
+            return instance.quantityPerUnit;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetquantityPerUnit(DormeTro.ProductsByCategory a, string b)
+        public static void OpenAccessEnhancedSetquantityPerUnit(DormeTro.ProductsByCategory instance, string value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
-                if ((localCapable != null))
+                Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    localCapable.setStringField(a, (3 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.quantityPerUnit, b);
+                    stateManager.setStringField(instance, (3 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), instance.quantityPerUnit, value);
                     return ;
                 }
                 
             }
             
-            a.quantityPerUnit = b;
+            instance.quantityPerUnit = value;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<short> OpenAccessEnhancedGetunitsInStock(DormeTro.ProductsByCategory a)
+        public static System.Nullable<short> OpenAccessEnhancedGetunitsInStock(DormeTro.ProductsByCategory instance)
         {
-            if ((a.OpenAccessEnhancedFlags > 0))
+            if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
-                if ((localCapable != null))
+                Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
                     // This is slot 4. The nullable short travels through the object-field API as a
                     // boxed value, which is cast back here; a null result gives a Nullable without
                     // a value.
-                    int localState = (4 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount);
-                    if ((localCapable.isLoaded(a, localState) == false))
+                    int field = (4 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount);
+                    if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        object tmpValue = localCapable.getObjectField(a, localState, a.unitsInStock);
+                        object tmpValue = stateManager.getObjectField(instance, field, instance.unitsInStock);
                         return ((System.Nullable<short> )tmpValue);
                     }
                     
@@ -183,26 +183,26 @@ namespace DormeTro
                 
             }
             
-            return a.unitsInStock;
+            return instance.unitsInStock;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetunitsInStock(DormeTro.ProductsByCategory a, System.Nullable<short> b)
+        public static void OpenAccessEnhancedSetunitsInStock(DormeTro.ProductsByCategory instance, System.Nullable<short> value)
         {
-            if ((a.OpenAccessEnhancedFlags != 0))
+            if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager localCapable = a.OpenAccessEnhancedStateManager;
-                if ((localCapable != null))
+                Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
                     // The value is boxed into the object-field call. A Nullable without a value is
                     // passed as null.
-                    localCapable.setObjectField(a, (4 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), a.unitsInStock, b);
+                    stateManager.setObjectField(instance, (4 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount), instance.unitsInStock, value);
                     return ;
                 }
                 
             }
             
-            a.unitsInStock = b;
+            instance.unitsInStock = value;
         }
 
         public ProductsByCategory()

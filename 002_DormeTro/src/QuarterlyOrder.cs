@@ -65,7 +65,7 @@ namespace DormeTro
 		/// manager only when flags are positive and the slot is not loaded. The other setters use
 		/// it whenever flags are non-zero.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static string OpenAccessEnhancedGetcustomerID(QuarterlyOrder a) { return a.customerID;} [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static void OpenAccessEnhancedSetcustomerID(QuarterlyOrder a,string b) { var sm = a.OpenAccessEnhancedStateManager; if(sm != null) sm.setStringField(a, 3 + OpenAccessEnhancedInheritedFieldCount, a.customerID, b);else a.customerID = b;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static string OpenAccessEnhancedGetcity(QuarterlyOrder a) { if (a.OpenAccessEnhancedFlags > 0) { var sm = a.OpenAccessEnhancedStateManager; if(sm != null) { var i = 0 + OpenAccessEnhancedInheritedFieldCount; if (!sm.isLoaded(a, i)) return sm.getStringField(a, i, a.city); } } return a.city;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static void OpenAccessEnhancedSetcity(QuarterlyOrder a,string b) { if (a.OpenAccessEnhancedFlags != 0) { var sm = a.OpenAccessEnhancedStateManager; if(sm != null) { sm.setStringField(a, 0 + OpenAccessEnhancedInheritedFieldCount, a.city, b);return; } } a.city = b;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static string OpenAccessEnhancedGetcompanyName(QuarterlyOrder a) { if (a.OpenAccessEnhancedFlags > 0) { var sm = a.OpenAccessEnhancedStateManager; if(sm != null) { var i = 1 + OpenAccessEnhancedInheritedFieldCount; if (!sm.isLoaded(a, i)) return sm.getStringField(a, i, a.companyName); } } return a.companyName;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static void OpenAccessEnhancedSetcompanyName(QuarterlyOrder a,string b) { if (a.OpenAccessEnhancedFlags != 0) { var sm = a.OpenAccessEnhancedStateManager; if(sm != null) { sm.setStringField(a, 1 + OpenAccessEnhancedInheritedFieldCount, a.companyName, b);return; } } a.companyName = b;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static string OpenAccessEnhancedGetcountry(QuarterlyOrder a) { if (a.OpenAccessEnhancedFlags > 0) { var sm = a.OpenAccessEnhancedStateManager; if(sm != null) { var i = 2 + OpenAccessEnhancedInheritedFieldCount; if (!sm.isLoaded(a, i)) return sm.getStringField(a, i, a.country); } } return a.country;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static void OpenAccessEnhancedSetcountry(QuarterlyOrder a,string b) { if (a.OpenAccessEnhancedFlags != 0) { var sm = a.OpenAccessEnhancedStateManager; if(sm != null) { sm.setStringField(a, 2 + OpenAccessEnhancedInheritedFieldCount, a.country, b);return; } } a.country = b;  }
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static string OpenAccessEnhancedGetcustomerID(QuarterlyOrder instance) { return instance.customerID;} [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static void OpenAccessEnhancedSetcustomerID(QuarterlyOrder instance,string value) { var sm = instance.OpenAccessEnhancedStateManager; if(sm != null) sm.setStringField(instance, 3 + OpenAccessEnhancedInheritedFieldCount, instance.customerID, value);else instance.customerID = value;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static string OpenAccessEnhancedGetcity(QuarterlyOrder instance) { if (instance.OpenAccessEnhancedFlags > 0) { var sm = instance.OpenAccessEnhancedStateManager; if(sm != null) { var i = 0 + OpenAccessEnhancedInheritedFieldCount; if (!sm.isLoaded(instance, i)) return sm.getStringField(instance, i, instance.city); } } return instance.city;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static void OpenAccessEnhancedSetcity(QuarterlyOrder instance,string value) { if (instance.OpenAccessEnhancedFlags != 0) { var sm = instance.OpenAccessEnhancedStateManager; if(sm != null) { sm.setStringField(instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance.city, value);return; } } instance.city = value;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static string OpenAccessEnhancedGetcompanyName(QuarterlyOrder instance) { if (instance.OpenAccessEnhancedFlags > 0) { var sm = instance.OpenAccessEnhancedStateManager; if(sm != null) { var i = 1 + OpenAccessEnhancedInheritedFieldCount; if (!sm.isLoaded(instance, i)) return sm.getStringField(instance, i, instance.companyName); } } return instance.companyName;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static void OpenAccessEnhancedSetcompanyName(QuarterlyOrder instance,string value) { if (instance.OpenAccessEnhancedFlags != 0) { var sm = instance.OpenAccessEnhancedStateManager; if(sm != null) { sm.setStringField(instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance.companyName, value);return; } } instance.companyName = value;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static string OpenAccessEnhancedGetcountry(QuarterlyOrder instance) { if (instance.OpenAccessEnhancedFlags > 0) { var sm = instance.OpenAccessEnhancedStateManager; if(sm != null) { var i = 2 + OpenAccessEnhancedInheritedFieldCount; if (!sm.isLoaded(instance, i)) return sm.getStringField(instance, i, instance.country); } } return instance.country;  } [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)] public static void OpenAccessEnhancedSetcountry(QuarterlyOrder instance,string value) { if (instance.OpenAccessEnhancedFlags != 0) { var sm = instance.OpenAccessEnhancedStateManager; if(sm != null) { sm.setStringField(instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance.country, value);return; } } instance.country = value;  }
 #pragma warning restore 162
 
 		/// <summary>
@@ -75,12 +75,12 @@ namespace DormeTro
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public bool OpenAccessEnhancedIsPersistent() { if(OpenAccessEnhancedStateManager == null)return false; else return OpenAccessEnhancedStateManager.isPersistent(this);}
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public bool OpenAccessEnhancedIsTransactional() { if(OpenAccessEnhancedStateManager == null)return false; else return OpenAccessEnhancedStateManager.isTransactional(this);}
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public bool OpenAccessEnhancedIsNew() { if(OpenAccessEnhancedStateManager == null)return false; else return OpenAccessEnhancedStateManager.isNew(this);}
-		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public bool OpenAccessEnhancedIsDirty(string a) { if(OpenAccessEnhancedStateManager == null)return false; else return OpenAccessEnhancedStateManager.isDirty(this, a);}
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public bool OpenAccessEnhancedIsDirty(string fieldName) { if(OpenAccessEnhancedStateManager == null)return false; else return OpenAccessEnhancedStateManager.isDirty(this, fieldName);}
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public bool OpenAccessEnhancedIsDeleted() { if(OpenAccessEnhancedStateManager == null)return false; else return OpenAccessEnhancedStateManager.isDeleted(this);}
 		/// <summary>
 		/// Marking a field dirty on an unattached object is silently ignored.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public void OpenAccessEnhancedMakeDirty(string a) { if(OpenAccessEnhancedStateManager == null)return; else OpenAccessEnhancedStateManager.makeDirty(this, a);}
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public void OpenAccessEnhancedMakeDirty(string fieldName) { if(OpenAccessEnhancedStateManager == null)return; else OpenAccessEnhancedStateManager.makeDirty(this, fieldName);}
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager() { if(OpenAccessEnhancedStateManager == null)return null; else return OpenAccessEnhancedStateManager.GetPersistenceManager(this);}
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public object OpenAccessEnhancedGetObjectId() { if(OpenAccessEnhancedStateManager == null)return null; else return OpenAccessEnhancedStateManager.getObjectId(this);}
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public object OpenAccessEnhancedGetTransactionalObjectId() { if(OpenAccessEnhancedStateManager == null)return null; else return OpenAccessEnhancedStateManager.getTransactionalObjectId(this);}
@@ -89,28 +89,28 @@ namespace DormeTro
 		/// An existing state manager decides what replaces it. The given one is taken directly only
 		/// when none is attached.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager a) { if(OpenAccessEnhancedStateManager != null) OpenAccessEnhancedStateManager = OpenAccessEnhancedStateManager.replacingStateManager(this, a);else OpenAccessEnhancedStateManager = a;} 
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager sm) { if(OpenAccessEnhancedStateManager != null) OpenAccessEnhancedStateManager = OpenAccessEnhancedStateManager.replacingStateManager(this, sm);else OpenAccessEnhancedStateManager = sm;} 
 		/// <summary>
 		/// The absolute slot is shifted by the inherited count. Anything outside 0 to 3 after the
 		/// shift throws.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public virtual void OpenAccessEnhancedReplaceField(int a) { switch(a - OpenAccessEnhancedInheritedFieldCount) {
-		case 0: city = OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
-		case 1: companyName = OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
-		case 2: country = OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
-		case 3: customerID = OpenAccessEnhancedStateManager.replacingStringField(this, a); break;
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public virtual void OpenAccessEnhancedReplaceField(int index) { switch(index - OpenAccessEnhancedInheritedFieldCount) {
+		case 0: city = OpenAccessEnhancedStateManager.replacingStringField(this, index); break;
+		case 1: companyName = OpenAccessEnhancedStateManager.replacingStringField(this, index); break;
+		case 2: country = OpenAccessEnhancedStateManager.replacingStringField(this, index); break;
+		case 3: customerID = OpenAccessEnhancedStateManager.replacingStringField(this, index); break;
 		default: throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");}}
 		/// <summary>
 		/// Uses the same slot mapping as OpenAccessEnhancedReplaceField. The two switches must stay
 		/// in step.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public virtual void OpenAccessEnhancedProvideField(int a) { switch(a - OpenAccessEnhancedInheritedFieldCount) {
-		case 0: OpenAccessEnhancedStateManager.providedStringField(this, a, city); break;
-		case 1: OpenAccessEnhancedStateManager.providedStringField(this, a, companyName); break;
-		case 2: OpenAccessEnhancedStateManager.providedStringField(this, a, country); break;
-		case 3: OpenAccessEnhancedStateManager.providedStringField(this, a, customerID); break;
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public virtual void OpenAccessEnhancedProvideField(int index) { switch(index - OpenAccessEnhancedInheritedFieldCount) {
+		case 0: OpenAccessEnhancedStateManager.providedStringField(this, index, city); break;
+		case 1: OpenAccessEnhancedStateManager.providedStringField(this, index, companyName); break;
+		case 2: OpenAccessEnhancedStateManager.providedStringField(this, index, country); break;
+		case 3: OpenAccessEnhancedStateManager.providedStringField(this, index, customerID); break;
 		default: throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");}}
-		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public virtual void OpenAccessEnhancedCopyField(int a) { }
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public virtual void OpenAccessEnhancedCopyField(int index) { }
 		
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public void OpenAccessEnhancedPreSerialize() { if(OpenAccessEnhancedStateManager == null)return;else OpenAccessEnhancedStateManager.preSerialize(this);}
 		
@@ -118,9 +118,9 @@ namespace DormeTro
 		/// <summary>
 		/// Slots are handled in array order. An empty array does nothing, and a null array throws.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public void OpenAccessEnhancedReplaceFields(int[] a) { for(int i = 0; i < a.Length; i++) OpenAccessEnhancedReplaceField(a[i]);} 
-		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public void OpenAccessEnhancedProvideFields(int[] a) { for(int i = 0; i < a.Length; i++) OpenAccessEnhancedProvideField(a[i]);} 
-		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public void OpenAccessEnhancedCopyFields(object a, int[] fieldNumbers) { }
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public void OpenAccessEnhancedReplaceFields(int[] fieldNumbers) { for(int i = 0; i < fieldNumbers.Length; i++) OpenAccessEnhancedReplaceField(fieldNumbers[i]);} 
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public void OpenAccessEnhancedProvideFields(int[] fieldNumbers) { for(int i = 0; i < fieldNumbers.Length; i++) OpenAccessEnhancedProvideField(fieldNumbers[i]);} 
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]  public void OpenAccessEnhancedCopyFields(object obj, int[] fieldNumbers) { }
 
 #pragma warning disable 162
 		/// <summary>

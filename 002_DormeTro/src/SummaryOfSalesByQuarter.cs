@@ -204,14 +204,14 @@ namespace DormeTro
             OpenAccessEnhancedSlotCount = 3;
             // The array position of each FieldInfo must equal its slot number, matching the switch
             // cases and the indices used in the accessors.
-            System.Reflection.FieldInfo[] f0 = new System.Reflection.FieldInfo[3];
-            f0[0] = typeof(SummaryOfSalesByQuarter).GetField("orderID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            f0[1] = typeof(SummaryOfSalesByQuarter).GetField("shippedDate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            f0[2] = typeof(SummaryOfSalesByQuarter).GetField("subtotal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            System.Type t0 = null;
-            // A prototype instance is registered with the type; t0 being null means no persistent
+            System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[3];
+            fields[0] = typeof(SummaryOfSalesByQuarter).GetField("orderID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            fields[1] = typeof(SummaryOfSalesByQuarter).GetField("shippedDate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            fields[2] = typeof(SummaryOfSalesByQuarter).GetField("subtotal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            System.Type baseType = null;
+            // A prototype instance is registered with the type; baseType being null means no persistent
             // base type is named.
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(SummaryOfSalesByQuarter), f0, t0, new SummaryOfSalesByQuarter());
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(SummaryOfSalesByQuarter), fields, baseType, new SummaryOfSalesByQuarter());
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount() { return 3 + OpenAccessEnhancedInheritedFieldCount; }
@@ -227,10 +227,10 @@ namespace DormeTro
             // Unlike the other setters this ignores the flags: whenever a manager is attached, the
             // key change goes through it, with the old and new value, and the field is not written
             // here.
-            Telerik.OpenAccess.SPI.dataobjects.StateManager mg = instance.OpenAccessEnhancedStateManager;
-            if (mg != null)
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                mg.setIntField(instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance.orderID, value);
+                sm.setIntField(instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance.orderID, value);
                 return;
             }
             instance.orderID = value;
@@ -242,13 +242,13 @@ namespace DormeTro
             // never loaded.
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager mg = instance.OpenAccessEnhancedStateManager;
-                if (mg != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int index = 1 + OpenAccessEnhancedInheritedFieldCount;
                     // An unloaded field is fetched through the manager. The current field value is
                     // passed along and the result is returned without being stored here.
-                    if (mg.isLoaded(instance, index) == false) return (DateTime?)mg.getObjectField(instance, index, instance.shippedDate);
+                    if (sm.isLoaded(instance, index) == false) return (DateTime?)sm.getObjectField(instance, index, instance.shippedDate);
                 }
             }
             return instance.shippedDate;
@@ -258,12 +258,12 @@ namespace DormeTro
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager mg = instance.OpenAccessEnhancedStateManager;
-                if (mg != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     // The manager receives the old value as well as the new one so it can track
                     // the change. The field itself is not written here.
-                    mg.setObjectField(instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance.shippedDate, value);
+                    sm.setObjectField(instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance.shippedDate, value);
                     return;
                 }
             }
@@ -274,11 +274,11 @@ namespace DormeTro
         {
             if (instance.OpenAccessEnhancedFlags > 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager mg = instance.OpenAccessEnhancedStateManager;
-                if (mg != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     int index = 2 + OpenAccessEnhancedInheritedFieldCount;
-                    if (mg.isLoaded(instance, index) == false) return (decimal?)mg.getObjectField(instance, index, instance.subtotal);
+                    if (sm.isLoaded(instance, index) == false) return (decimal?)sm.getObjectField(instance, index, instance.subtotal);
                 }
             }
             return instance.subtotal;
@@ -288,10 +288,10 @@ namespace DormeTro
         {
             if (instance.OpenAccessEnhancedFlags != 0)
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager mg = instance.OpenAccessEnhancedStateManager;
-                if (mg != null)
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    mg.setObjectField(instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance.subtotal, value);
+                    sm.setObjectField(instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance.subtotal, value);
                     return;
                 }
             }
