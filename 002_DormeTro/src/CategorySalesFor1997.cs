@@ -262,7 +262,7 @@ namespace DormeTro {
         /// </summary>
         static CategorySalesFor1997() {
             OpenAccessEnhancedSlotCount = 2;
-            System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[2];
+            System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
             fields[0] = typeof(CategorySalesFor1997).GetField("categoryName", BindingFlags.NonPublic | BindingFlags.Instance);
             fields[1] = typeof(CategorySalesFor1997).GetField("categorySales", BindingFlags.NonPublic | BindingFlags.Instance);
             Type thisType = null;

@@ -273,7 +273,7 @@ namespace DormeTro
 		static CurrentProductList()
 		{
 			OpenAccessEnhancedSlotCount = 2;
-			System.Reflection.FieldInfo[] fieldInfos = new System.Reflection.FieldInfo[2];
+			System.Reflection.FieldInfo[] fieldInfos = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
 			fieldInfos[0] = typeof(CurrentProductList).GetField("productID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			fieldInfos[1] = typeof(CurrentProductList).GetField("productName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			System.Type managedBaseType = null;

@@ -39,7 +39,7 @@ namespace DormeTro
             // customerTypeID. Every hard-coded index below depends on this order, so adding or
             // renaming a field means renumbering all of them.
             OpenAccessEnhancedSlotCount = 3;
-            System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[3];
+            System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
             fields[0] = typeof(CustomerDemographic).GetField("customerCustomerDemo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             fields[1] = typeof(CustomerDemographic).GetField("customerDesc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             fields[2] = typeof(CustomerDemographic).GetField("customerTypeID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);

@@ -1391,9 +1391,8 @@ namespace DormeTro {
         /// 13.
         /// </summary>
         static Invoice() {
-            // The length 26 must equal OpenAccessEnhancedSlotCount and the count returned by
-            // GetManagedFieldCount.
-            System.Reflection.FieldInfo[] fieldNames = new System.Reflection.FieldInfo[26];
+            // The length must equal the count returned by GetManagedFieldCount.
+            System.Reflection.FieldInfo[] fieldNames = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
 			// GetField with NonPublic and Instance finds the private instance fields by name.
 			// Renaming a field without changing its string here leaves a null entry.
 			fieldNames[0] = typeof(Invoice).GetField("address", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);

@@ -1052,7 +1052,7 @@ public class LargeEmployee: Telerik.OpenAccess.SPI.dataobjects.PersistenceCapabl
 	static LargeEmployee() {
 	    // 18 managed fields. The array position is the slot number, and it must match both
 	    // switches and every accessor.
-	    FieldInfo[] infos = new FieldInfo[18];
+	    FieldInfo[] infos = new FieldInfo[OpenAccessEnhancedSlotCount];
 	    infos[0] = typeof(LargeEmployee).GetField("address", BindingFlags.NonPublic | BindingFlags.Instance);
 	    infos[1] = typeof(LargeEmployee).GetField("birthDate", BindingFlags.NonPublic | BindingFlags.Instance);
 	    infos[2] = typeof(LargeEmployee).GetField("city", BindingFlags.NonPublic | BindingFlags.Instance);

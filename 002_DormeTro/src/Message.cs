@@ -567,9 +567,9 @@ namespace DormeTro
 				case 0:
 					// Date is a value type, so it comes back boxed as an object. A null result
 					// leaves the current date untouched instead of failing on the unboxing cast.
-					Message typedThis0 = this; object dateValue = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
+					object dateValue = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
 					if (dateValue != null)
-						typedThis0.date = (System.DateTime)dateValue;
+						this.date = (System.DateTime)dateValue;
 					break;
 				case 1:
 					this.messageId = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
@@ -717,7 +717,7 @@ namespace DormeTro
 			// switch, getter and setter in this class uses the same numbers, so adding, removing
 			// or renaming a field means changing all of them together, or reads and writes land in
 			// the wrong field.
-			System.Reflection.FieldInfo[] fieldInfos = new System.Reflection.FieldInfo[10];
+			System.Reflection.FieldInfo[] fieldInfos = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
 			fieldInfos[0] = typeof(Message).GetField("date", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 			fieldInfos[1] = typeof(Message).GetField("messageId", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 			fieldInfos[2] = typeof(Message).GetField("radProduct", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);

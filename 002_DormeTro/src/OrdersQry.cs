@@ -1234,7 +1234,7 @@ public class OrdersQry : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     // OpenAccessEnhancedGetManagedFieldCount.
     OpenAccessEnhancedSlotCount = 20;
     /* Persistent Members */
-  System.Reflection.FieldInfo[] members = new System.Reflection.FieldInfo[20];
+  System.Reflection.FieldInfo[] members = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
     members[0] = typeof(OrdersQry).GetField("address", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
     members[1] = typeof(OrdersQry).GetField("city", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
     members[2] = typeof(OrdersQry).GetField("companyName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);

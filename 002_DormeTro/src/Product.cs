@@ -668,7 +668,7 @@ namespace DormeTro
             // The slot count is assigned before RegisterType, so the runtime already sees 10 when
             // it calls OpenAccessEnhancedGetManagedFieldCount during registration.
             OpenAccessEnhancedSlotCount = 10;
-            var managedFields = new global::System.Reflection.FieldInfo[10];
+            var managedFields = new global::System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
             managedFields[0] = typeof(global::DormeTro.Product).GetField("category", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
             managedFields[1] = typeof(global::DormeTro.Product).GetField("discontinued", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
             managedFields[2] = typeof(global::DormeTro.Product).GetField("productID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);

@@ -59,7 +59,7 @@ namespace DormeTro
 			// accessors and the switch statements: 0 is categoryName, 1 is productName, 2 is
 			// productSales.
 			OpenAccessEnhancedSlotCount = 3;
-			System.Reflection.FieldInfo[] OpenAccessFields = new System.Reflection.FieldInfo[3];
+			System.Reflection.FieldInfo[] OpenAccessFields = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
 			OpenAccessFields[0] = typeof(ProductSalesFor1997).GetField("categoryName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			OpenAccessFields[1] = typeof(ProductSalesFor1997).GetField("productName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			OpenAccessFields[2] = typeof(ProductSalesFor1997).GetField("productSales", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);

@@ -175,8 +175,7 @@ namespace DormeTro
                     int field = (4 + DormeTro.ProductsByCategory.OpenAccessEnhancedInheritedFieldCount);
                     if ((stateManager.isLoaded(instance, field) == false))
                     {
-                        object tmpValue = stateManager.getObjectField(instance, field, instance.unitsInStock);
-                        return ((System.Nullable<short> )tmpValue);
+                        return ((System.Nullable<short> )stateManager.getObjectField(instance, field, instance.unitsInStock));
                     }
                     
                 }
@@ -510,7 +509,7 @@ namespace DormeTro
             // 4 is unitsInStock. Each GetField call names a private field as a literal string, so
             // renaming a field without updating these strings leaves a null entry.
             DormeTro.ProductsByCategory.OpenAccessEnhancedSlotCount = 5;
-            System.Reflection.FieldInfo[] flds = new System.Reflection.FieldInfo [5];
+            System.Reflection.FieldInfo[] flds = new System.Reflection.FieldInfo [DormeTro.ProductsByCategory.OpenAccessEnhancedSlotCount];
             flds[0] = typeof(DormeTro.ProductsByCategory).GetField("categoryName", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
             flds[1] = typeof(DormeTro.ProductsByCategory).GetField("discontinued", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
             flds[2] = typeof(DormeTro.ProductsByCategory).GetField("productName", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));

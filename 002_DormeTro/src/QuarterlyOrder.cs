@@ -128,7 +128,7 @@ namespace DormeTro
 		/// replace/provide switches. Reordering one without the others maps values to the wrong
 		/// columns.
 		/// </summary>
-		static QuarterlyOrder() { int OpenAccessEnhancedSlotCountTempValue = 4; System.Reflection.FieldInfo[] fi = new System.Reflection.FieldInfo[4];
+		static QuarterlyOrder() { int OpenAccessEnhancedSlotCountTempValue = 4; System.Reflection.FieldInfo[] fi = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCountTempValue];
 		fi[0] = typeof(QuarterlyOrder).GetField("city", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 		fi[1] = typeof(QuarterlyOrder).GetField("companyName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 		fi[2] = typeof(QuarterlyOrder).GetField("country", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);

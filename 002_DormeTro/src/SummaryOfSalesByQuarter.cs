@@ -204,7 +204,7 @@ namespace DormeTro
             OpenAccessEnhancedSlotCount = 3;
             // The array position of each FieldInfo must equal its slot number, matching the switch
             // cases and the indices used in the accessors.
-            System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[3];
+            System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
             fields[0] = typeof(SummaryOfSalesByQuarter).GetField("orderID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             fields[1] = typeof(SummaryOfSalesByQuarter).GetField("shippedDate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             fields[2] = typeof(SummaryOfSalesByQuarter).GetField("subtotal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
